@@ -75,23 +75,24 @@ namespace DataModule.Tests
         [Fact]
         public void StatisticsInfoKeepsItsWireNamesAndOrder()
         {
-            var serializer = new DataContractSerializer(typeof(StatisticsInfo));
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, new StatisticsInfo { StartCount3 = 1, FinishCount5 = 2, StatisticsType = true });
-            stream.Position = 0;
+            var xml = Write(typeof(StatisticsInfo), new StatisticsInfo { StartCount3 = 1, FinishCount5 = 2, StatisticsType = true });
 
-            var names = XDocument.Load(stream).Root.Elements().Select(element => element.Name.LocalName);
+            var names = XDocument.Load(xml).Root.Elements().Select(element => element.Name.LocalName);
 
             Assert.Equal(new[] { "FinishCount3", "FinishCount5", "RepearingCount3", "RepearingCount5", "StartCount3", "StartCount5", "StatisticsType" }, names);
         }
 
+        private static MemoryStream Write(Type type, object value)
+        {
+            var stream = new MemoryStream();
+            new DataContractSerializer(type).WriteObject(stream, value);
+            stream.Position = 0;
+            return stream;
+        }
+
         private static object RoundTrip(Type type, object value)
         {
-            var serializer = new DataContractSerializer(type);
-            var stream = new MemoryStream();
-            serializer.WriteObject(stream, value);
-            stream.Position = 0;
-            return serializer.ReadObject(stream);
+            return new DataContractSerializer(type).ReadObject(Write(type, value));
         }
     }
 }
